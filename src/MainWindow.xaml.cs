@@ -71,12 +71,10 @@ namespace codeprojectKinectBingMap
         {
             Joint rightHand = skeleton.Joints[JointID.HandRight].ScaleTo(640, 480, 0.5f, 0.5f);
             Joint leftHand = skeleton.Joints[JointID.HandLeft].ScaleTo(640, 480, 0.5f, 0.5f);
-            // The "head" reference point is the right shoulder joint, so both gestures compare
-            // hand height against that shoulder.
-            Joint head = skeleton.Joints[JointID.ShoulderRight].ScaleTo(640, 480, 0.5f, 0.5f);
+            Joint rightShoulder = skeleton.Joints[JointID.ShoulderRight].ScaleTo(640, 480, 0.5f, 0.5f);
 
             // RIGHT
-            if (rightHand.Position.Y < head.Position.Y && leftHand.Position.Y > head.Position.Y && rightEnabled)
+            if (rightHand.Position.Y < rightShoulder.Position.Y && leftHand.Position.Y > rightShoulder.Position.Y && rightEnabled)
             {
                 myWebBrowser.InvokeScript("zoomIn");
                 // Disarming after one zoom stops a held pose from zooming on every frame; only
@@ -84,13 +82,13 @@ namespace codeprojectKinectBingMap
                 rightEnabled = false;
             }
             // LEFT
-            else if (leftHand.Position.Y < head.Position.Y && rightHand.Position.Y > head.Position.Y && leftEnabled)
+            else if (leftHand.Position.Y < rightShoulder.Position.Y && rightHand.Position.Y > rightShoulder.Position.Y && leftEnabled)
             {
                 myWebBrowser.InvokeScript("zoomOut");
                 leftEnabled = false;
             }
             //both hands down
-            else if (leftHand.Position.Y > head.Position.Y && rightHand.Position.Y > head.Position.Y)
+            else if (leftHand.Position.Y > rightShoulder.Position.Y && rightHand.Position.Y > rightShoulder.Position.Y)
             {
                 rightEnabled = true;
                 leftEnabled = true;
