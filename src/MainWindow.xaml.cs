@@ -11,7 +11,7 @@ namespace codeprojectKinectBingMap
     /// <summary>
     /// Interaction logic for MainWindow.xaml
     /// </summary>
-    public partial class MainWindow : System.Windows.Window
+    public partial class MainWindow : Window
     {
         private SkeletonData skeleton;
         public bool rightEnabled = true;
